@@ -22,7 +22,7 @@ public class ModeloTests
     [Fact]
     public void ReadsAllSixFieldsOfTheReplyAndKeepsVersaoAplicativo()
     {
-        var json = "{\"tipoAmbiente\":\"2\",\"versaoAplicativo\":\"SefinNac_1.0\",\"dataHoraProcessamento\":\"2026-12-01T10:00:00-03:00\","
+        var json = "{\"tipoAmbiente\":\"2\",\"versaoAplicativo\":\"1.00\",\"dataHoraProcessamento\":\"2026-12-01T10:00:00-03:00\","
             + "\"idDps\":\"DPS123\",\"chaveAcesso\":\"CHAVE456\",\"nfseXmlGZipB64\":\"H4sIAAAA\"}";
         var reply = (ChaveAcesso)Json.ReadObject(new MemoryStream(Encoding.UTF8.GetBytes(json)));
 
@@ -31,7 +31,7 @@ public class ModeloTests
         Assert.Equal("DPS123", reply.getIdDps());
         Assert.Equal("CHAVE456", reply.getChaveAcesso());
         Assert.Equal("H4sIAAAA", reply.getNfseXmlGZipB64());
-        Assert.Contains("\"versaoAplicativo\":\"SefinNac_1.0\"", Write(reply));
+        Assert.Contains("\"versaoAplicativo\":\"1.00\"", Write(reply));
     }
 
     [Fact]
