@@ -30,5 +30,8 @@ if (element == null)
 var serializer = new XmlSerializer(typeof(TCValoresNFSe), new XmlRootAttribute("valores") { Namespace = Ns });
 var valores = (TCValoresNFSe)serializer.Deserialize(element.CreateReader());
 foreach (var property in typeof(TCValoresNFSe).GetProperties())
-    if (property.GetValue(valores) != null)
-        Console.WriteLine(property.Name + ": " + property.GetValue(valores));
+{
+    var value = property.GetValue(valores);
+    if (value != null)
+        Console.WriteLine(property.Name + ": " + value);
+}
